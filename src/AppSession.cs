@@ -4,7 +4,7 @@
  * time. Paging, flags and counters are changed by setting the properties directly, so any rule
  * about their ranges is not kept by this class.
  */
-using SunnyUI;
+using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -127,6 +127,26 @@ namespace Obsalin
         public DateTime LastUpdate { get; set; }
 
         /// <summary>
+        /// The session of the open page
+        /// </summary>
+        public static AppSession Instance { get; set; }
+
+        /// <summary>
+        /// Codes of the groups selected for the account
+        /// </summary>
+        public List<string> GroupIdSelected { get; set; }
+
+        /// <summary>
+        /// Groups by code
+        /// </summary>
+        public Dictionary<string, string> GroupCoIdDict { get; set; }
+
+        /// <summary>
+        /// The plug-in's row, handed by the host
+        /// </summary>
+        public Pluginsetting Data { get; set; }
+
+        /// <summary>
         /// Only code, name and cfg come from the caller. Cfg holds the same settings object that
         /// was passed in, so changes made to it elsewhere show through Cfg. Every list starts empty
         /// rather than null, so Add or Count works right away.
@@ -153,6 +173,9 @@ namespace Obsalin
             this.Logs = new List<Log>();
             this.ListIds = new List<string>();
             this.ListIdsStr = new List<string>();
+            this.GroupIdSelected = new List<string>();
+            this.GroupCoIdDict = new Dictionary<string, string>();
+            this.Data = new Pluginsetting();
             // These repeat the property initializers, so the counters start at zero either way.
             this.JmlInsert = 0;
             this.JmlUpdate = 0;

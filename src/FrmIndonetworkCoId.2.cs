@@ -175,7 +175,7 @@ namespace Obsalin
 
 
                 Step = 13;
-                this.GetList();
+                await this.GetList();
                 Step = 14;
                 this.GetDetail();
 

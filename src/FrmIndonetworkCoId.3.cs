@@ -4,10 +4,8 @@ namespace Obsalin
 	using Obsalin;
 	using Obsalin.Cache;
 	using Obsalin.NhabanCom;
-	using Obsalin.Properties;
 	using Obsalin.Ultils;
-	using Obsalin.Ultils.Menus;
-	using SunnyUI;
+	using Sunny.UI;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -43,7 +41,7 @@ namespace Obsalin
 						while (enumerator.MoveNext())
 						{
 							Obsalin.NhabanCom.List item = enumerator.Current;
-							MyTreeViewExtensions.InsertTreeNode(default(System.Windows.Forms.TreeNode), item.Name);
+							this.ControlAccounts.Nodes.Add(item.Id, item.Name);
 							list.Add(item.Name);
 							item = null;
 						}

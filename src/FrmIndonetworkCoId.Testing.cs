@@ -1,8 +1,5 @@
-using Obsalin.Misc;
-using Obsalin.PropertyCrossing;
 using Microsoft.Web.WebView2.Core;
 using Obsalin.Shared;
-using Obsalin.Ext;
 
 namespace Obsalin
 {

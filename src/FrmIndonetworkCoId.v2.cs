@@ -2,7 +2,6 @@ using Sunny.UI;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Obsalin.Shared.Base;
 
 namespace Obsalin
 {

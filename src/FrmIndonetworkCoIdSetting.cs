@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
-using Mapster;
+using Z.ExtensionMethods;
 using Newtonsoft.Json;
 using Sunny.UI;
 using Obsalin.Shared.Services;
