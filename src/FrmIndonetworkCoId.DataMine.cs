@@ -154,13 +154,13 @@ namespace Obsalin
                 SetProgres(0, Session.Targets.Count);
                 foreach (var target in Session.Targets)
                 {
-                    if (!Session.IsProcessing) break;
                     var delay = new RandomGenerator().RandomNumber(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax);
                     if (delay > 0)
                     {
                         SetInSecond(delay);
                         await Task.Delay(delay * 1000);
                     }
+                    if (!Session.IsProcessing) break;
                     IncreaseProgress();
                     var source = await Browser.NavigateToAsync(target.Url);
                     var user = source == null ? null : JsonConvert.DeserializeObject<IndonetworkUser>(source).data;

@@ -202,7 +202,6 @@ namespace Obsalin
             this.IntervalListMin.Name = "IntervalListMin";
             this.IntervalListMin.Size = new System.Drawing.Size(50, 29);
             this.IntervalListMin.TabIndex = 15;
-            this.IntervalListMin.Type = UITextBox.UIEditType.Integer;
 
             // uiLabel11
             this.uiLabel11.Location = new System.Drawing.Point(213, 305);
@@ -216,7 +215,6 @@ namespace Obsalin
             this.IntervalListMax.Name = "IntervalListMax";
             this.IntervalListMax.Size = new System.Drawing.Size(50, 29);
             this.IntervalListMax.TabIndex = 17;
-            this.IntervalListMax.Type = UITextBox.UIEditType.Integer;
 
             // LblSecond1
             this.LblSecond1.Location = new System.Drawing.Point(290, 305);
@@ -235,7 +233,6 @@ namespace Obsalin
             this.IntervalNextPageMin.Name = "IntervalNextPageMin";
             this.IntervalNextPageMin.Size = new System.Drawing.Size(50, 29);
             this.IntervalNextPageMin.TabIndex = 20;
-            this.IntervalNextPageMin.Type = UITextBox.UIEditType.Integer;
 
             // uiLabel7
             this.uiLabel7.Location = new System.Drawing.Point(213, 340);
@@ -249,7 +246,6 @@ namespace Obsalin
             this.IntervalNextPageMax.Name = "IntervalNextPageMax";
             this.IntervalNextPageMax.Size = new System.Drawing.Size(50, 29);
             this.IntervalNextPageMax.TabIndex = 22;
-            this.IntervalNextPageMax.Type = UITextBox.UIEditType.Integer;
 
             // LblSecond2
             this.LblSecond2.Location = new System.Drawing.Point(290, 340);
@@ -268,7 +264,6 @@ namespace Obsalin
             this.IntervalDetailMin.Name = "IntervalDetailMin";
             this.IntervalDetailMin.Size = new System.Drawing.Size(50, 29);
             this.IntervalDetailMin.TabIndex = 25;
-            this.IntervalDetailMin.Type = UITextBox.UIEditType.Integer;
 
             // uiLabel1
             this.uiLabel1.Location = new System.Drawing.Point(213, 375);
@@ -282,7 +277,6 @@ namespace Obsalin
             this.IntervalDetailMax.Name = "IntervalDetailMax";
             this.IntervalDetailMax.Size = new System.Drawing.Size(50, 29);
             this.IntervalDetailMax.TabIndex = 27;
-            this.IntervalDetailMax.Type = UITextBox.UIEditType.Integer;
 
             // LblSecond3
             this.LblSecond3.Location = new System.Drawing.Point(290, 375);

@@ -48,7 +48,7 @@ namespace Obsalin
 
         public void InitFilterUrl(string[] filters) => this.filters = filters;
 
-        /// <summary>Loads the page and gives its source; null when a filter refuses the URL.</summary>
+        /// <summary>Loads the page and gives its source; null when a filter refuses the URL or it cannot be loaded.</summary>
         public async Task<string> NavigateToAsync(string url)
         {
             address.Text = url;
@@ -57,12 +57,20 @@ namespace Obsalin
                 source.Text = "";
                 return null;
             }
-            using (var client = new WebClient { Encoding = Encoding.UTF8 })
+            try
             {
-                var text = await client.DownloadStringTaskAsync(new Uri(url));
-                WebView = new WebPage { Url = url, Source = text };
-                source.Text = text;
-                return text;
+                using (var client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    var text = await client.DownloadStringTaskAsync(new Uri(url));
+                    WebView = new WebPage { Url = url, Source = text };
+                    source.Text = text;
+                    return text;
+                }
+            }
+            catch (WebException ex)
+            {
+                source.Text = ex.Message;
+                return null;
             }
         }
     }

@@ -2,6 +2,7 @@
 // Every file the stand-ins keep lies in App.DataFolder.
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
@@ -19,11 +20,12 @@ namespace Obsalin
     public static class App
     {
         public static List<Form> TranslateForms { get; } = new List<Form>();
-        public static string DataFolder { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "ObsalinHost");
+        public static string DataFolder { get; set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PluginHost");
         public static ServerApi Api { get; set; } = new ServerApi();
         public static LocalDb Db { get; set; } = new LocalDb();
 
-        public static void Debug(string message, string tag) => Console.WriteLine(tag + " " + message);
+        /// <summary>The host's debug window: a trace line (MONO_TRACE_LISTENER=Console.Out shows them).</summary>
+        public static void Debug(string message, string tag) => Trace.WriteLine(tag + " " + message);
 
         public static string WriteFile(string name, object data)
         {

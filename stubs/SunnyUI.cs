@@ -61,8 +61,12 @@ namespace Sunny.UI
                 var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(180, 90) };
                 var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(270, 90), Visible = canCancel };
                 dialog.Controls.AddRange(new Control[] { ok, cancel });
-                if (message == null) dialog.Controls.Add(dialog.Input);
-                else dialog.Controls.Add(new Label { Text = message, Dock = DockStyle.Top, Height = 80 });
+                if (message == null)
+                {
+                    dialog.Controls.Add(dialog.Input);
+                    dialog.ActiveControl = dialog.Input;
+                }
+                dialog.Controls.Add(new Label { Text = message ?? title, Dock = DockStyle.Top, Height = message == null ? 30 : 80 });
                 dialog.AcceptButton = ok;
                 dialog.CancelButton = cancel;
                 return dialog.ShowDialog() == DialogResult.OK ? dialog.Input.Text : null;
