@@ -189,7 +189,7 @@ namespace Sunny.UI
     {
         public Color FillColor { get; set; }
         public Color RectColor { get; set; }
-        public UIStyle Style { get; set; }
+        public new UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
     }
 
