@@ -142,7 +142,7 @@ namespace Obsalin
         public Dictionary<string, string> GroupCoIdDict { get; set; }
 
         /// <summary>
-        /// The plug-in's row, handed by the host
+        /// The session's own record of the plug-in's row: its id, name and URL
         /// </summary>
         public Pluginsetting Data { get; set; }
 

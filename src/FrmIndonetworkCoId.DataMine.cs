@@ -15,6 +15,7 @@ using Extensions = Z.ExtensionMethods.Extensions;
 
 
 using Obsalin.Shared;
+using Obsalin.Shared.Services;
 using System.Windows.Forms;
 using System.Timers;
 using Newtonsoft.Json.Converters;
@@ -94,7 +95,8 @@ namespace Obsalin
 
         /// <summary>
         /// Loads the next list page (the first is the site URL, then each page's next link); its sellers that
-        /// are not yet in the results become the targets, no more than the limit leaves. No page: no targets.
+        /// are not yet in the results become the targets, each URL once; none once the results reach the limit.
+        /// No page: no targets.
         /// </summary>
         private async Task GetList()
         {
@@ -123,7 +125,7 @@ namespace Obsalin
             var next = page.QuerySelector("a[rel=next]")?.GetAttribute("href");
             if (next != null) NextPageUrl = new Uri(new Uri(url), next).ToString();
 
-            Session.Targets = items.Where(x => !Result.Datas.Any(r => r.OriUrlJson == x.Url)).Take(remaining)
+            Session.Targets = items.GroupBy(x => x.Url).Select(x => x.First()).Where(x => !Result.Datas.Any(r => r.OriUrlJson == x.Url))
                 .Select(x => new LeadTarget { Title = x.Name, Url = x.Url, Address = x.Location, Source = url }).ToList();
             AddLog(string.Format(CT.PageLoaded, Session.Page, items.Count, Session.Targets.Count));
             Session.Page++;
@@ -131,7 +133,8 @@ namespace Obsalin
 
         /// <summary>
         /// Reads each target's seller; those that pass the phone filters become leads in the results, the
-        /// others are counted as ignored and dropped. Then the leads are saved and the next page is read.
+        /// others are counted as ignored and dropped; no more once the results reach the limit. Then the leads
+        /// are saved and the next page is read.
         /// </summary>
         private async void GetDetail()
         {
@@ -149,11 +152,13 @@ namespace Obsalin
                     return;
                 }
 
+                var prefix = string.IsNullOrEmpty(Session.Cfg.PhoneFormat) ? "" : StringHelper.GetBetween(Session.Cfg.PhoneFormat, "[begin]", "[end]");
                 var initials = string.IsNullOrEmpty(Session.Cfg.FilterPhoneInitial) ? new string[0] : Session.Cfg.FilterPhoneInitial.Split(new[] { "[sep]" }, StringSplitOptions.None);
                 var leads = new List<LeadTarget>();
                 SetProgres(0, Session.Targets.Count);
                 foreach (var target in Session.Targets)
                 {
+                    if (Result.Datas.Count >= Session.TargetLimit) break;
                     var delay = new RandomGenerator().RandomNumber(Session.Cfg.IntervalDetailMin, Session.Cfg.IntervalDetailMax);
                     if (delay > 0)
                     {
@@ -172,7 +177,7 @@ namespace Obsalin
                     var address = user.showroom_address;
                     if (address != null) target.Address = string.Join(", ", new[] { address.addressLine1, address.addressLine2, address.locality, address.city, address.state, address.Pincode }.Where(x => !string.IsNullOrEmpty(x)));
                     var hasPhone = !string.IsNullOrEmpty(target.Phone);
-                    if ((Session.Cfg.IsSaveOnlyHasPhone && !hasPhone) || (hasPhone && initials.Length > 0 && !initials.Any(x => target.Phone.StartsWith(x))))
+                    if ((Session.Cfg.IsSaveOnlyHasPhone && !hasPhone) || (hasPhone && initials.Length > 0 && !initials.Any(x => target.Phone.StartsWith(prefix + x))))
                     {
                         Session.JmlIgnored++;
                         AddLog(string.Format(CT.LeadIgnored, target.Title, target.Phone));

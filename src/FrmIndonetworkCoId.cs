@@ -39,7 +39,7 @@ namespace Obsalin
             UserSetting = new UserSetting();
             _db = App.Db;
             _api = App.Api;
-            Session = new AppSession(Guid.NewGuid().ToString(), ToolName, new AppSettings()) { Data = pluginModel };
+            Session = new AppSession(Guid.NewGuid().ToString(), ToolName, new AppSettings()) { Data = new Pluginsetting { PluginSettingsId = pluginModel.PluginSettingsId, Name = pluginModel.Name, URL = pluginModel.URL } };
             AppSession.Instance = Session;
 
             timerSaveSetting = new Timer(components) { Interval = 60000 };

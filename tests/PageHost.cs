@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -74,16 +75,16 @@ namespace Tests
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
 
-        /// <summary>List pages linked by rel=next, each seller's JSON file beside them; the URL of the first page.</summary>
+        /// <summary>List pages linked by rel=next, each seller's JSON file beside them (one per name); the URL of the first page.</summary>
         public static string WriteSite(string folder, (string name, string phone)[][] pages)
         {
-            var n = 0;
+            var sellers = new Dictionary<string, int>();
             for (var p = 0; p < pages.Length; p++)
             {
                 var html = new StringBuilder("<html><body>");
                 foreach (var (name, phone) in pages[p])
                 {
-                    n++;
+                    if (!sellers.TryGetValue(name, out var n)) sellers[name] = n = sellers.Count + 1;
                     File.WriteAllText(Path.Combine(folder, $"s{n}.json"), JsonConvert.SerializeObject(new { data = new { name, phone, about = "About " + name } }));
                     html.Append($"<div class=\"item\"><a class=\"name\" href=\"s{n}.json\">{name}</a><span class=\"location\">City</span></div>");
                 }

@@ -49,11 +49,12 @@ namespace Tests
         }
 
         [Fact]
-        public void SaveSessionStoresTheZippedSessionDataOnThePluginRowAndWritesTheUserSettings()
+        public void SaveSessionStoresTheZippedSessionDataUnnestedOnThePluginRowAndWritesTheUserSettings()
         {
             PageHost.Run(OnePage, host =>
             {
                 var settings = Path.Combine(host.Folder, "usersetting.json");
+                host.Setting.Data = "saved before";
                 host.Page.SaveSession(true);
                 PageHost.WaitFor(() => File.Exists(settings) && File.ReadAllText(settings).Contains("\"PluginSettingsId\": 7"));
                 var row = ServerData.Read().PluginSettings.Single();
@@ -61,7 +62,9 @@ namespace Tests
                 using (var zip = new GZipStream(new MemoryStream(Convert.FromBase64String(row.Data)), CompressionMode.Decompress))
                 using (var reader = new StreamReader(zip))
                 {
-                    Assert.Equal(host.Setting.URL, JsonConvert.DeserializeObject<Pluginsetting>(reader.ReadToEnd()).URL);
+                    var data = JsonConvert.DeserializeObject<Pluginsetting>(reader.ReadToEnd());
+                    Assert.Equal(host.Setting.URL, data.URL);
+                    Assert.Null(data.Data);
                 }
             });
         }

@@ -11,7 +11,7 @@ namespace Tests
     {
         public static readonly (string name, string phone)[][] TwoPages =
         {
-            new[] { ("Alpha", "+62811001"), ("Beta", ""), ("Gamma", "+62822003") },
+            new[] { ("Alpha", "+62811001"), ("Beta", ""), ("Gamma", "+62822003"), ("Alpha", "+62811001") },
             new[] { ("Delta", "+62811004"), ("Epsilon", "+62833005"), ("Zeta", "+62811006") },
         };
 
@@ -31,7 +31,7 @@ namespace Tests
         }
 
         [Fact]
-        public void StartCollectsLeadsFromBothPagesUpToTheLimitThenStopsByItself()
+        public void StartCollectsEachSellerOnceFromBothPagesUpToTheLimitThenStopsByItselfAndIgnoredSellersTakeNoPlace()
         {
             PageHost.Run(TwoPages, host =>
             {
@@ -40,6 +40,10 @@ namespace Tests
                 Assert.Equal(new[] { "Alpha", "Beta", "Gamma", "Delta" }, host.Titles);
                 Assert.Equal(new[] { "+62811001", "", "+62822003", "+62811004" }, host.Result.Datas.Select(x => x.Ksukses ?? ""));
                 Assert.Contains("s4.json", host.Result.Datas[3].OriUrlJson);
+
+                host.Session.Cfg.IsSaveOnlyHasPhone = true;
+                host.Scrape("2");
+                Assert.Equal(new[] { "Alpha", "Gamma" }, host.Titles);
             });
         }
 
@@ -49,7 +53,8 @@ namespace Tests
             PageHost.Run(TwoPages, host =>
             {
                 host.Session.Cfg.IsSaveOnlyHasPhone = true;
-                host.Session.Cfg.FilterPhoneInitial = "+62811[sep]+62833";
+                host.Session.Cfg.PhoneFormat = "[begin]+62[end]8xx";
+                host.Session.Cfg.FilterPhoneInitial = "811[sep]833";
                 host.Scrape("10");
                 Assert.Equal(new[] { "Alpha", "Delta", "Epsilon", "Zeta" }, host.Titles);
                 Assert.Equal(2, host.Session.JmlIgnored);
