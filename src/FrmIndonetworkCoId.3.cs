@@ -82,7 +82,7 @@ namespace Obsalin
 			{
 				if (accountType == AccountType.FACEBOOK)
 				{
-					List<Obsalin.NhabanCom.ExtractorCode> list11 = _loc2_.ResponseData.Where((Obsalin.NhabanCom.ExtractorCode x) => x.Status == 1 && x.AccountType == (Obsalin.NhabanCom.AccountType)account.Type).ToList();
+					List<Obsalin.NhabanCom.ExtractorCode> list11 = (_loc2_?.ResponseData ?? new List<Obsalin.NhabanCom.ExtractorCode>()).Where((Obsalin.NhabanCom.ExtractorCode x) => x.Status == 1 && x.AccountType == (Obsalin.NhabanCom.AccountType)account.Type).ToList();
 					foreach (ExtractorCode _loc4_ in list11)
 					{
 						string _loc5_ = string.Format("{0}-/-/{1}", _loc4_.AccountType, _loc4_.Name);

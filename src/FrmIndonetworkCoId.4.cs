@@ -17,7 +17,7 @@ namespace Obsalin
                 BtnProses.Enabled = false;
                 process = 3;
                 Session.Category = Category.Text;
-                Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                Session.TargetLimit = int.TryParse(LimitResults.Text, out var limit) ? limit : Session.TargetLimit;
                 Session.IsDebug = IsDebug.Checked;
                 Session.IsLoadImage = IsLoadImages.Checked;
                 process = 4;
@@ -30,7 +30,7 @@ namespace Obsalin
                 if (LimitResults.Text == Base64Decode("")) LimitResults.Text = Base64Decode("");
                 Session.SearchKeyword = "";
                 Session.Category = Category.Text;
-                Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+                Session.TargetLimit = int.TryParse(LimitResults.Text, out limit) ? limit : Session.TargetLimit;
                 Session.ListIds = TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked).Select(n => n.Name).ToList();
                 Session.ListIdsStr = TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked).Select(n => n.Text).ToList();
                 Session.IsDebug = IsDebug.Checked;

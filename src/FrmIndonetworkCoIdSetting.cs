@@ -118,6 +118,8 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug($"Error Line:{Line} !!{ex.Message}", "[tag-a]");
+                DialogResult = DialogResult.None;
+                ShowWarningDialog(ex.Message);
             }
         }
 

@@ -76,7 +76,7 @@ namespace Sunny.UI
 
     public class UIEditForm : Form
     {
-        protected Button btnOK = new Button { Text = "OK", DialogResult = DialogResult.OK, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
+        protected Button btnOK = new Button { Text = "OK", Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
         protected Button btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Anchor = AnchorStyles.Right | AnchorStyles.Bottom };
 
         public UIEditForm()
@@ -93,6 +93,30 @@ namespace Sunny.UI
             CancelButton = btnCancel;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
+            btnOK.Click += (s, e) => result = DialogResult.OK;
+        }
+
+        private DialogResult result;
+
+        /// <summary>
+        /// As on .NET, OK's result is set before the form's own Click handler, which may set None to keep the
+        /// form open, and the form closes once the handlers are done (Mono would close it at once).
+        /// </summary>
+        public new DialogResult DialogResult
+        {
+            get => result;
+            set => result = value;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            btnOK.Click += (s, a) => { if (result != DialogResult.None) base.DialogResult = result; };
+            base.OnLoad(e);
+        }
+
+        public void ShowWarningDialog(string message, bool showMask = false)
+        {
+            UIDialog.Ask("", message, false);
         }
     }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Windows.Forms;
 using Obsalin;
 using Sunny.UI;
 using Xunit;
@@ -19,12 +21,22 @@ namespace Tests
         }
 
         [Fact]
-        public void OkKeepsTheOptionsInTheSessionAndThePasswordEncryptedComesBack()
+        public void OkWarnsOfABadNumberAndStaysOpenThenKeepsTheOptionsInTheSessionAndThePasswordEncryptedComesBack()
         {
             PageHost.Run(OnePage, host =>
             {
+                string warning = null;
+                var openAfterWarning = false;
                 Options(host, d =>
                 {
+                    Box(d, "IntervalListMax").Text = "x";
+                    PageHost.Answer<UIDialog>(w =>
+                    {
+                        warning = w.Controls.OfType<Label>().Single().Text;
+                        w.AcceptButton.PerformClick();
+                    });
+                    d.AcceptButton.PerformClick();
+                    openAfterWarning = d.Visible;
                     Box(d, "IntervalListMax").Text = "0";
                     Box(d, "IntervalDetailMin").Text = "2";
                     Box(d, "IntervalDetailMax").Text = "3";
@@ -32,6 +44,8 @@ namespace Tests
                     Box(d, "Password").Text = "secret";
                     d.AcceptButton.PerformClick();
                 });
+                Assert.False(string.IsNullOrEmpty(warning));
+                Assert.True(openAfterWarning);
                 var cfg = host.Session.Cfg;
                 Assert.Equal(new[] { 0, 2, 3 }, new[] { cfg.IntervalListMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
                 Assert.Equal("ads.example", cfg.FilterUrls);

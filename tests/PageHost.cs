@@ -110,11 +110,11 @@ namespace Tests
 
         public bool Stopped => !Session.IsProcessing && Button("BtnProses").Enabled && Button("BtnProses").Text == BaseConfig<CT>.Current.Start;
 
-        /// <summary>Checks a list to save to, sets the limit, presses Start and waits until the run has stopped.</summary>
+        /// <summary>Checks a list to save to, sets the limit (null: leaves it), presses Start and waits until the run has stopped.</summary>
         public void Scrape(string limit)
         {
             Get<UIComboTreeView>("SaveToList").Nodes.Add("L1", "Leads").Checked = true;
-            Get<UITextBox>("LimitResults").Text = limit;
+            if (limit != null) Get<UITextBox>("LimitResults").Text = limit;
             Button("BtnProses").PerformClick();
             WaitFor(() => Stopped);
         }

@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Obsalin;
+using Obsalin.NhabanCom;
 using Sunny.UI;
 using Xunit;
 
@@ -16,7 +18,7 @@ namespace Tests
         };
 
         [Fact]
-        public void OpensWithItsTextsAndTheReadyBrowserEnablesStartAndTheListButtons()
+        public void OpensWithItsTextsAndTheReadyBrowserEnablesStartAndTheListButtonsAndSetupSurvivesNoExtractorList()
         {
             PageHost.Run(TwoPages, host =>
             {
@@ -27,6 +29,12 @@ namespace Tests
                 Assert.True(host.Button("BtnProses").Enabled);
                 Assert.True(host.Button("BtnAddList").Enabled);
                 Assert.True(host.Button("BtnRefreshList").Enabled);
+
+                File.WriteAllText(ServerData.FileName, "{\"Extractors\": null}");
+                using (var page = new FrmIndonetworkCoId(host.Setting, new Account { Type = (int)AccountType.FACEBOOK }, null))
+                {
+                    PageHost.WaitFor(() => page.ButtonHistory.Visible);
+                }
             });
         }
 
@@ -48,7 +56,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PhoneFiltersDropAndCountSellersAndALimitOfZeroCollectsNothing()
+        public void PhoneFiltersDropAndCountSellersALimitOfZeroCollectsNothingAndAnEmptyLimitStillRuns()
         {
             PageHost.Run(TwoPages, host =>
             {
@@ -61,6 +69,12 @@ namespace Tests
 
                 host.Scrape("0");
                 Assert.Empty(host.Result.Datas);
+
+                var limit = host.Get<UITextBox>("LimitResults");
+                limit.SelectAll();
+                limit.SelectedText = "";
+                Assert.Equal("", limit.Text);
+                host.Scrape(null);
             });
         }
 
