@@ -62,7 +62,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                this.AddLog(string.Format(CT.ErrorLoadContent3 + "{0}", Step, ex.Message), CT.ErrorLoadContent, true);
+                this.AddLog(string.Format(CT.ErrorLoadContent3 + "{0}: {1}", Step, ex.Message), CT.ErrorLoadContent, true);
             }
 
         }
@@ -145,7 +145,7 @@ namespace Obsalin
                         }
                         var ll = string.Format(CT.DataSaved + " {0}th", i);
                         Step = 8;
-                        UpdateNewData(ll);
+                        if (getData.Success) UpdateNewData(ll);
                         Step = 9;
                         var data = JsonConvert.SerializeObject(k);
                         var data2 = data.Length;

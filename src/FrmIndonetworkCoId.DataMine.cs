@@ -262,8 +262,8 @@ namespace Obsalin
         {
             base.Invoke(new Action(() =>
             {
-                Progres.Value = Value;
                 Progres.Maximum = Total;
+                Progres.Value = Value;
                 Progres.Visible = Value != Total;
             }));
         }
