@@ -1,7 +1,6 @@
 namespace Obsalin
 {
 	using Microsoft.Web.WebView2.Core;
-	using Obsalin;
 	using Obsalin.Cache;
 	using Obsalin.NhabanCom;
 	using Obsalin.Ultils;
@@ -17,84 +16,66 @@ namespace Obsalin
 	using System.Threading;
 	using System.Threading.Tasks;
 	using System.Windows.Forms;
-	using ThreadState = System.Threading.ThreadState;
 
 	public partial class FrmIndonetworkCoId : FrmWithCallBack
 	{
 		public async Task SetDataList(bool CallFromRefresh = false)
 		{
-			var _loc7_ = await this.Invoke<List<Obsalin.NhabanCom.List>>((object)"RsApi`1^System.Collections.Generic.List`1<Obsalin.NhabanCom.List>[] m_Service_m_Api_ListAccount(System.String,System.String,System.Int32,System.Int32,System.Int32,System.String,System.Int32,System.String,System.String,System.String)", new object[]
+			var lists = await this.Invoke<List<NhabanCom.List>>("RsApi`1^System.Collections.Generic.List`1<Obsalin.NhabanCom.List>[] m_Service_m_Api_ListAccount(System.String,System.String,System.Int32,System.Int32,System.Int32,System.String,System.Int32,System.String,System.String,System.String)", new object[]
 			{
 				this.Account.AccountType,
 				""
 			});
-			List<string> list = new List<string>();
 			MyTreeViewExtensions.Clear(this.ControlAccounts);
-			if (_loc7_ != null)
+			if (lists != null)
 			{
-				if (_loc7_.ResponseData != null && _loc7_.ResponseData.Count > 0)
+				if (lists.ResponseData != null && lists.ResponseData.Count > 0)
 				{
-					List<Obsalin.NhabanCom.List> listModels = _loc7_.ResponseData;
-					IEnumerator<Obsalin.NhabanCom.List> enumerator = listModels.GetEnumerator();
-					try
+					foreach (NhabanCom.List item in lists.ResponseData)
 					{
-						while (enumerator.MoveNext())
-						{
-							Obsalin.NhabanCom.List item = enumerator.Current;
-							this.ControlAccounts.Nodes.Add(item.Id, item.Name);
-							list.Add(item.Name);
-							item = null;
-						}
+						this.ControlAccounts.Nodes.Add(item.Id, item.Name);
 					}
-					finally
-					{
-						if (enumerator != null)
-						{
-							enumerator.Dispose();
-						}
-					}
-					enumerator = null;
 				}
 			}
 		}
 
 		private async void SetupForm(Account account, object frmMenu)
 		{
-			if (((FrmCustomBase)this).PluginModel.URL.IsEmpty())
+			if (this.PluginModel.URL.IsEmpty())
 			{
 				this.Grid1.ReadOnly = true;
-				((Control)(object)this.Grid1).Enabled = false;
-				((Control)(object)this.Grid1).ForeColor = Color.DarkGray;
+				this.Grid1.Enabled = false;
+				this.Grid1.ForeColor = Color.DarkGray;
 				return;
 			}
 			this.Grid1.ReadOnly = false;
-			((Control)(object)this.Grid1).Enabled = true;
-			((Control)(object)this.Grid1).ForeColor = Color.White;
-			Pluginsetting _loc3_ = LocalStorage.ReadFile<Pluginsetting>(this.PathSetting);
-			RsApi<List<Obsalin.NhabanCom.ExtractorCode>> _loc2_ = await this.Invoke<List<Obsalin.NhabanCom.ExtractorCode>>("RsApi`1^System.Collections.Generic.List`1<Obsalin.NhabanCom.ExtractorCode>[] m_Service_m_Api_ListExtractor(System.String,System.Int32,System.Int32)", new object[]
+			this.Grid1.Enabled = true;
+			this.Grid1.ForeColor = Color.White;
+			Pluginsetting setting = LocalStorage.ReadFile<Pluginsetting>(this.PathSetting);
+			RsApi<List<ExtractorCode>> extractors = await this.Invoke<List<ExtractorCode>>("RsApi`1^System.Collections.Generic.List`1<Obsalin.NhabanCom.ExtractorCode>[] m_Service_m_Api_ListExtractor(System.String,System.Int32,System.Int32)", new object[]
 			{
-				(string)null
+				null
 			});
 			AppSession.Instance.GroupIdSelected = new List<string>();
 			AppSession.Instance.GroupCoIdDict = new Dictionary<string, string>();
 
-			if (Enum.TryParse<AccountType>(((object)(AccountType)account.Type).ToStr(), out var accountType))
+			if (Enum.TryParse<AccountType>(((AccountType)account.Type).ToStr(), out var accountType))
 			{
 				if (accountType == AccountType.FACEBOOK)
 				{
-					List<Obsalin.NhabanCom.ExtractorCode> list11 = (_loc2_?.ResponseData ?? new List<Obsalin.NhabanCom.ExtractorCode>()).Where((Obsalin.NhabanCom.ExtractorCode x) => x.Status == 1 && x.AccountType == (Obsalin.NhabanCom.AccountType)account.Type).ToList();
-					foreach (ExtractorCode _loc4_ in list11)
+					List<ExtractorCode> accountExtractors = (extractors?.ResponseData ?? new List<ExtractorCode>()).Where(x => x.Status == 1 && x.AccountType == (AccountType)account.Type).ToList();
+					foreach (ExtractorCode extractor in accountExtractors)
 					{
-						string _loc5_ = string.Format("{0}-/-/{1}", _loc4_.AccountType, _loc4_.Name);
-						if (_loc3_.GroupGetGroupId.Contains(_loc5_))
+						string groupKey = string.Format("{0}-/-/{1}", extractor.AccountType, extractor.Name);
+						if (setting.GroupGetGroupId.Contains(groupKey))
 						{
-							AppSession.Instance.GroupIdSelected.Add(_loc4_.Code);
+							AppSession.Instance.GroupIdSelected.Add(extractor.Code);
 						}
 					}
 				}
 			}
-			((FrmCustomBase)this).ButtonSvPr.Visible = false;
-			((FrmCustomBase)this).ButtonHistory.Visible = true;
+			this.ButtonSvPr.Visible = false;
+			this.ButtonHistory.Visible = true;
 		}
 
 		public async void Start()
@@ -122,7 +103,7 @@ namespace Obsalin
 			}
 			catch (Exception ex)
 			{
-				this.AddLog(string.Format("{0}: {1}", (object)_step, (object)ex.Message), "", true);
+				this.AddLog(string.Format("{0}: {1}", _step, ex.Message), "", true);
 			}
 		}
 	}
