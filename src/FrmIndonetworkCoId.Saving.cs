@@ -3,7 +3,6 @@ using Serenity.Services;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.Design;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -15,7 +14,7 @@ namespace Obsalin
     {
         #region Setting Browser
 
-        private async void MnClearCache_Click(object sender, System.EventArgs e)
+        private async void MnClearCache_Click(object sender, EventArgs e)
         {
             var confirm = this.ShowAskDialog(CT.ClearCacheConfirmTitle, CT.ClearCacheConfirmMessage);
             if (confirm)
@@ -87,9 +86,9 @@ namespace Obsalin
 
 
                 }
-                var req2 = new RetrieveRequest() { IncludeColumns = new HashSet<string> { "PluginSettingsID", "Name", "FolderId", "Type", "IsActive" } };
+                var listReq = new RetrieveRequest() { IncludeColumns = new HashSet<string> { "PluginSettingsID", "Name", "FolderId", "Type", "IsActive" } };
 
-                var listResp = _api.PluginSettingsApi.List(req2);
+                var listResp = _api.PluginSettingsApi.List(listReq);
                 UserSetting.Plugins = listResp.Entities;
                 MyTools.Api.DAL.UserSettingApi.Save(UserSetting);
 
@@ -108,51 +107,50 @@ namespace Obsalin
             try
             {
                 Step = 1;
-                var raw = new List<Lead>();
+                var leads = new List<Lead>();
                 Step = 2;
                 foreach (var item in Session.Targets)
                 {
                     if (!string.IsNullOrEmpty(item.Title))
                     {
-                        raw.Add(new Lead() { OutUrlJson = item.OutUrl, Source = item.Source, Title = MyTools.Scraper.Regex_Replace(item.Title, @"\s+", " "), Content = item.Content, Data = JsonConvert.SerializeObject(item), OriTitle = item.Title, OriUrlJson = item.Url, Website = item.Website, Ksukses = item.Phone });
+                        leads.Add(new Lead() { OutUrlJson = item.OutUrl, Source = item.Source, Title = MyTools.Scraper.Regex_Replace(item.Title, @"\s+", " "), Content = item.Content, Data = JsonConvert.SerializeObject(item), OriTitle = item.Title, OriUrlJson = item.Url, Website = item.Website, Ksukses = item.Phone });
 
                     }
                 }
                 Step = 3;
-                var raw3 = raw.Chunk(500).ToList();
+                var chunks = leads.Chunk(500).ToList();
                 Step = 4;
                 var i = 1;
                 Step = 5;
-                List<SaveRequest<Lead>> raw2 = new List<SaveRequest<Lead>>();
-                foreach (var a in raw3)
+                List<SaveRequest<Lead>> requests = new List<SaveRequest<Lead>>();
+                foreach (var chunk in chunks)
                 {
-                    var req = new SaveRequest<Lead>() { EntityList = a.ToList() };
-                    raw2.Add(req);
+                    var req = new SaveRequest<Lead>() { EntityList = chunk.ToList() };
+                    requests.Add(req);
                 }
 
 
                 Step = 6;
-                if (raw.Count > 0)
+                if (leads.Count > 0)
                 {
 
                     Step = 7;
-                    foreach (var k in raw2)
+                    foreach (var request in requests)
                     {
-                        var getData = await _api.LeadApi.SaveAsync(k);
-                        if (!getData.Success)
+                        var saveResp = await _api.LeadApi.SaveAsync(request);
+                        if (!saveResp.Success)
                         {
-                            this.AddLog(string.Format(CT.ErrorSave2, getData.Error?.Code, getData.Error?.ErrorCode, getData.Error?.Message, getData.Error?.Arguments), CT.Error, true);
+                            this.AddLog(string.Format(CT.ErrorSave2, saveResp.Error?.Code, saveResp.Error?.ErrorCode, saveResp.Error?.Message, saveResp.Error?.Arguments), CT.Error, true);
                         }
-                        var ll = string.Format(CT.DataSaved + " {0}th", i);
+                        var message = string.Format(CT.DataSaved + " {0}th", i);
                         Step = 8;
-                        if (getData.Success) UpdateNewData(ll);
+                        if (saveResp.Success) UpdateNewData(message);
                         Step = 9;
-                        var data = JsonConvert.SerializeObject(k);
-                        var data2 = data.Length;
-                        var maxmaks = 50000;
-                        if (data2 > maxmaks)
+                        var data = JsonConvert.SerializeObject(request);
+                        var maxLength = 50000;
+                        if (data.Length > maxLength)
                         {
-                            var dataChunks = MyTools.TextDividerHelper.DividString(data, maxmaks);
+                            var dataChunks = MyTools.TextDividerHelper.DividString(data, maxLength);
                             foreach (var item in dataChunks)
                             {
                                 AddLog(CT.DataToSaved + ": " + item, "Save List Data");
