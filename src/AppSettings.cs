@@ -76,10 +76,8 @@ namespace Obsalin
 
 		public AppSettings()
 		{
-			string on = "";
-			PhoneFormat = Module1.SERT(on, 1514487577);
-			string ps = "";
-			FilterPhoneInitial = Module1.SERT(ps, 298701121);
+			PhoneFormat = Module1.SERT("", 1514487577);
+			FilterPhoneInitial = Module1.SERT("", 298701121);
 			Username = "";
 			Password = "";
 			IsSaveOnlyHasPhone = false;
@@ -89,8 +87,7 @@ namespace Obsalin
 			IntervalNextPageMax = 5;
 			IntervalDetailMin = 1;
 			IntervalDetailMax = 5;
-			string qj = "";
-			FilterUrls = Module1.SERT(qj, 741973349);
+			FilterUrls = Module1.SERT("", 741973349);
 		}
 	}
 }

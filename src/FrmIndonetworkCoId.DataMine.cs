@@ -11,7 +11,6 @@ using AngleSharp.Html.Parser;
 using Newtonsoft.Json;
 using Serenity.Services;
 using Sunny.UI;
-using Extensions = Z.ExtensionMethods.Extensions;
 
 
 using Obsalin.Shared;
@@ -35,8 +34,8 @@ namespace Obsalin
             if (this.IsLastSessionNotCompleted)
             {
                 this.IsLastSessionNotCompleted = false;
-                bool OkBaca = this.ShowAskDialog(Module1.SERT("", 1375632322), BaseConfig<CT>.Current.SessionNotCompleted.Replace(Module1.SERT("", 1144562788), this.ToolName), UIStyle.Orange, true);
-                if (OkBaca)
+                bool continueSession = this.ShowAskDialog(Module1.SERT("", 1375632322), BaseConfig<CT>.Current.SessionNotCompleted.Replace(Module1.SERT("", 1144562788), this.ToolName), UIStyle.Orange, true);
+                if (continueSession)
                 {
                     this.BtnContinue.Visible = true;
                     this.Log.Datas = this.Session.Logs;
@@ -45,9 +44,7 @@ namespace Obsalin
                     this.Result.Datas = this.Session.Results;
                     this.Result.AdaPerubahan = true;
 
-                    FrmMenu
-                    .TitleInfo(this.Account, this.Result.Datas.Count.ToString())
-                    ;
+                    FrmMenu.TitleInfo(this.Account, this.Result.Datas.Count.ToString());
                     this.timerSaveSetting.Enabled = true;
 
                     await this.Browser.InitDriver("");
@@ -274,8 +271,7 @@ namespace Obsalin
         {
             base.Invoke(new Action(() =>
             {
-                TabResult tabRes = keyTab;
-                this.Result.TabResult(tabRes);
+                this.Result.TabResult(keyTab);
             }));
         }
         #endregion

@@ -132,7 +132,7 @@ namespace Obsalin
 
                 Session.IsProcessing = Session.IsStopScroll = false;
 
-                ((Control)BtnProses).Text = BaseConfig<CT>.Current.Stop;
+                BtnProses.Text = BaseConfig<CT>.Current.Stop;
                 BtnProses.Enabled = true;
 
                 timerSaveSetting.Enabled = timerSaveToDb.Enabled = true;
@@ -148,7 +148,7 @@ namespace Obsalin
         }
 
         /// <summary>
-        /// Filter access scrool page.
+        /// Filter access scroll page.
         /// </summary>
         private void FilterRequestPage()
         {
